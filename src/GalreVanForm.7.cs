@@ -81,6 +81,154 @@ namespace GalreVan
             checkedListBoxSecVidPacketFiltering.SelectionMode = SelectionMode.One;
             checkedListBoxSecVidPacketFilteringChanged = true;
         }
+        private void txtBoxHostName_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxHostNameChanged = true;
+        }
+        private void txtBoxPriIPAddr_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxPriIPAddrChanged = true;
+        }
+        private void txtBoxPriSubnetMask_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxPriSubnetMaskChanged = true;
+        }
+        private void txtBoxPriGateway_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxPriGatewayChanged = true;
+        }
+        private void txtBoxSecIPAddr_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxSecIPAddrChanged = true;
+        }
+        private void txtBoxSecSubnetMask_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxSecSubnetMaskChanged = true;
+        }
+        private void txtBoxSecGateway_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxSecGatewayChanged = true;
+        }
+        private void txtBoxPriVidFlowName_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxPriVidFlowNameChanged = true;
+        }
+        private void txtBoxPriVidSrcIP_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxPriVidSrcIPChanged = true;
+        }
+        private void txtBoxPriVidDstIP_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxPriVidDstIPChanged = true;
+        }
+        private void txtBoxPriVidSrcPort_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxPriVidSrcPortChanged = true;
+        }
+        private void txtBoxPriVidDstPort_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxPriVidDstPortChanged = true;
+        }
+        private void checkBoxPriVidFlowStatus_CheckedChanged(object sender, EventArgs e)
+        {
+            checkBoxPriVidFlowStatusChanged = true;
+        }
+        private void cBoxPriVidScanMode_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxPriVidScanModeChanged = true;
+        }
+        private void cBoxPriVidVideoFormat_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxPriVidVideoFormatChanged = true;
+        }
+        private void cBoxPriVidFrameRate_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxPriVidFrameRateChanged = true;
+        }
+        private void cBoxPriVidSamplingFormat_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxPriVidSamplingFormatChanged = true;
+        }
+        private void cBoxPriVidBitDepth_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxPriVidBitDepthChanged = true;
+        }
+        private void cBoxPriVidColorimetry_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxPriVidColorimetryChanged = true;
+        }
+        private void cBoxPriVidDynamicRange_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxPriVidDynamicRangeChanged = true;
+        }
+        private void cBoxPriVidICtCp_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxPriVidICtCpChanged = true;
+        }
+        private void cBoxPriCompositeDisposition_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxPriCompositeDispositionChanged = true;
+        }
+        private void txtBoxSecVidFlowName_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxSecVidFlowNameChanged = true;
+        }
+        private void txtBoxSecVidSrcIP_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxSecVidSrcIPChanged = true;
+        }
+        private void txtBoxSecVidDstIP_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxSecVidDstIPChanged = true;
+        }
+        private void txtBoxSecVidSrcPort_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxSecVidSrcPortChanged = true;
+        }
+        private void txtBoxSecVidDstPort_TextChanged(object sender, EventArgs e)
+        {
+            txtBoxSecVidDstPortChanged = true;
+        }
+        private void checkBoxSecVidFlowStatus_CheckedChanged(object sender, EventArgs e)
+        {
+            checkBoxSecVidFlowStatusChanged = true;
+        }
+        private void cBoxSecVidScanMode_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxSecVidScanModeChanged = true;
+        }
+        private void cBoxSecVidVideoFormat_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxSecVidVideoFormatChanged = true;
+        }
+        private void cBoxSecVidFrameRate_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxSecVidFrameRateChanged = true;
+        }
+        private void cBoxSecVidSamplingFormat_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxSecVidSamplingFormatChanged = true;
+        }
+        private void cBoxSecVidBitDepth_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxSecVidBitDepthChanged = true;
+        }
+        private void cBoxSecVidColorimetry_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxSecVidColorimetryChanged = true;
+        }
+        private void cBoxSecVidDynamicRange_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxSecVidDynamicRangeChanged = true;
+        }
+        private void cBoxSecVidICtCp_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxSecVidICtCpChanged = true;
+        }
+        private void cBoxSecCompositeDisposition_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cBoxSecCompositeDispositionChanged = true;
+        }
         private void txtBoxPriAudFlowName_TextChanged(object sender, EventArgs e)
         {
             txtBoxPriAudFlowNameChanged = true;
