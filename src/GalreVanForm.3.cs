@@ -521,11 +521,12 @@ namespace GalreVan
 						cBoxSecVidFrameRate.Enabled = false;
 						cBoxSecVidVideoFormat.Enabled = false;
 						cBoxSecVidSamplingFormat.Enabled = false;
+						cBoxSecVidBitDepth.Enabled = false;
 						cBoxSecVidColorimetry.Enabled = false;
 						cBoxSecVidDynamicRange.Enabled = false;
 						cBoxSecVidICtCp.Enabled = false;
 						cBoxSecCompositeDisposition.Visible = false;
-						labelPriVidCompositeDisposition.Visible = false;
+						labelSecVidCompositeDisposition.Visible = false;
 						labelSecTxRxPacketCount.Text = "Tx Packet Count:";
 						groupBoxSecVidPacketFiltering.Hide();
 					}
@@ -535,11 +536,12 @@ namespace GalreVan
 						cBoxSecVidFrameRate.Enabled = true;
 						cBoxSecVidVideoFormat.Enabled = true;
 						cBoxSecVidSamplingFormat.Enabled = true;
+						cBoxSecVidBitDepth.Enabled = true;
 						cBoxSecVidColorimetry.Enabled = true;
 						cBoxSecVidDynamicRange.Enabled = true;
 						cBoxSecVidICtCp.Enabled = true;
 						cBoxSecCompositeDisposition.Visible = true;
-						labelPriVidCompositeDisposition.Visible = true;
+						labelSecVidCompositeDisposition.Visible = true;
 						labelSecTxRxPacketCount.Text = "Rx Packet Count:";
 						groupBoxSecVidPacketFiltering.Show();
 						foreach (var ind in checkedListBoxSecVidPacketFiltering.CheckedIndices) {

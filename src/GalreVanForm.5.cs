@@ -336,18 +336,18 @@ namespace GalreVan
                     if ((secPktFilt & 0x01) != 0)//Source IP
                         checkedListBoxSecAudPacketFiltering.SetItemChecked(0, true);
 
-                    // The payload boxes are disabled exactly when filtering is shown. This is also
-                    // the case in which the set handler would write the payload.
-                    this.textBoxPriRTP_Payload.Enabled = false;
-                    this.textBoxSecRTP_Payload.Enabled = false;
+                    // The payload boxes are enabled exactly when filtering is shown. This is also
+                    // the case in which the set handler writes the payload.
+                    this.textBoxPriRTP_Payload.Enabled = true;
+                    this.textBoxSecRTP_Payload.Enabled = true;
                 }
                 else
                 {
                     groupBoxSecAudPacketFiltering.Hide();
                     groupBoxPriAudPacketFiltering.Hide();
 
-                    this.textBoxPriRTP_Payload.Enabled = true;
-                    this.textBoxSecRTP_Payload.Enabled = true;
+                    this.textBoxPriRTP_Payload.Enabled = false;
+                    this.textBoxSecRTP_Payload.Enabled = false;
                 }
 
                 // These flags are set by the controls' change handlers, which are not in this

@@ -185,8 +185,7 @@ namespace GalreVan
 
                 // These flags are reset after the controls are filled, because filling the
                 // controls probably sets them through the change handlers. Resetting them earlier
-                // would make the next Set rewrite every field. The filter-list changed flags are
-                // not reset here.
+                // would make the next Set rewrite every field.
                 txtBoxPriAncFlowNameChanged = false;
                 txtBoxPriAncSrcIPChanged = false;
                 txtBoxPriAncDstIPChanged = false;
@@ -201,6 +200,8 @@ namespace GalreVan
 
                 checkBoxPriAncFlowStatusChanged = false;
                 checkBoxSecAncFlowStatusChanged = false;
+                checkedListBoxPriAncPacketFilteringChanged = false;
+                checkedListBoxSecAncPacketFilteringChanged = false;
             }
             else
             {
@@ -341,10 +342,9 @@ namespace GalreVan
 
 
 
-                        // This test uses >= rather than the == used in the Get handler, so it
-                        // behaves differently from the check that shows and hides the filter
-                        // groups.
-                        if ((pageNum >= 0 && ch1IsEncap == false) || (pageNum >= 1 && ch2IsEncap == false) || (pageNum >= 2 && ch3IsEncap == false) || (pageNum >= 3 && ch4IsEncap == false))
+                        // The same test as the Get handler's, which shows the filter groups only
+                        // for a channel that is not encapsulated.
+                        if ((pageNum == 0 && ch1IsEncap == false) || (pageNum == 1 && ch2IsEncap == false) || (pageNum == 2 && ch3IsEncap == false) || (pageNum == 3 && ch4IsEncap == false))
                         {
                             if (checkedListBoxPriAncPacketFilteringChanged)
                             {
@@ -461,7 +461,7 @@ namespace GalreVan
                         }
 
 
-                        if ((pageNum >= 0 && ch1IsEncap == false) || (pageNum >= 1 && ch2IsEncap == false) || (pageNum >= 2 && ch3IsEncap == false) || (pageNum >= 3 && ch4IsEncap == false))
+                        if ((pageNum == 0 && ch1IsEncap == false) || (pageNum == 1 && ch2IsEncap == false) || (pageNum == 2 && ch3IsEncap == false) || (pageNum == 3 && ch4IsEncap == false))
                         {
                             if (checkedListBoxSecAncPacketFilteringChanged)
                             {

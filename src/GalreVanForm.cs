@@ -708,7 +708,7 @@ namespace GalreVan
                     }
                 }
                 count++;
-                if (count > 12)
+                if (count >= packedData.Length)
                 {
                     break;
                 }
