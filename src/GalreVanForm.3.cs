@@ -303,7 +303,7 @@ namespace GalreVan
 						groupBoxPriVidPacketFiltering.Show();
 						// The list is cleared first so that only the bits in byte 61 end up
 						// checked.
-						foreach (var ind in checkedListBoxPriVidPacketFiltering.CheckedIndices) {
+						foreach (var ind in checkedListBoxPriVidPacketFiltering.CheckedIndices.Cast<int>().ToList()) {
     						checkedListBoxPriVidPacketFiltering.SetItemCheckState((int)ind, CheckState.Unchecked);
 						}
     					
@@ -544,7 +544,7 @@ namespace GalreVan
 						labelSecVidCompositeDisposition.Visible = true;
 						labelSecTxRxPacketCount.Text = "Rx Packet Count:";
 						groupBoxSecVidPacketFiltering.Show();
-						foreach (var ind in checkedListBoxSecVidPacketFiltering.CheckedIndices) {
+						foreach (var ind in checkedListBoxSecVidPacketFiltering.CheckedIndices.Cast<int>().ToList()) {
     						checkedListBoxSecVidPacketFiltering.SetItemCheckState((int)ind, CheckState.Unchecked);
 						}
     					
@@ -582,11 +582,11 @@ namespace GalreVan
                 {
                     groupBoxVidSDIParams.Show();
                     
-                    foreach (var ind in checkedListBoxLossOfInputVid.CheckedIndices) {
+                    foreach (var ind in checkedListBoxLossOfInputVid.CheckedIndices.Cast<int>().ToList()) {
 						checkedListBoxLossOfInputVid.SetItemCheckState((int)ind, CheckState.Unchecked);
 					}
                     
-                    foreach (var ind in checkedListBoxColourBarVid.CheckedIndices) {
+                    foreach (var ind in checkedListBoxColourBarVid.CheckedIndices.Cast<int>().ToList()) {
 						checkedListBoxColourBarVid.SetItemCheckState((int)ind, CheckState.Unchecked);
 	                }
 	

@@ -277,7 +277,7 @@ namespace GalreVan
                     groupBoxPriAudPacketFiltering.Show();
                     // Every check is cleared first, so that bits not set on this input do not stay
                     // checked from the previously loaded input.
-                    foreach (int itemChecked in checkedListBoxPriAudPacketFiltering.CheckedIndices)
+                    foreach (int itemChecked in checkedListBoxPriAudPacketFiltering.CheckedIndices.Cast<int>().ToList())
                     {
                         // items in the CheckedListBox cannot be unchecked directly.  
                         // so we will uncheck the items by changing it CheckState directly.  
@@ -307,7 +307,7 @@ namespace GalreVan
                         checkedListBoxPriAudPacketFiltering.SetItemChecked(0, true);
 
                     groupBoxSecAudPacketFiltering.Show();
-                    foreach (int itemChecked in checkedListBoxSecAudPacketFiltering.CheckedIndices)
+                    foreach (int itemChecked in checkedListBoxSecAudPacketFiltering.CheckedIndices.Cast<int>().ToList())
                     {
                         // items in the CheckedListBox cannot be unchecked directly.  
                         // so we will uncheck the items by changing it CheckState directly.  

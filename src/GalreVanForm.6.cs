@@ -133,10 +133,10 @@ namespace GalreVan
                 {
                     groupBoxPriAncPacketFiltering.Show();
 
-                    var checkedItemsPri = checkedListBoxPriAncPacketFiltering.CheckedIndices;
+                    var checkedItemsPri = checkedListBoxPriAncPacketFiltering.CheckedIndices.Cast<int>().ToList();
                     // Every box is cleared first so that items whose bit is now 0 do not keep
-                    // their old tick. SetItemCheckState runs while CheckedIndices is being
-                    // enumerated.
+                    // their old tick. The indices are copied first, because SetItemCheckState
+                    // changes CheckedIndices.
                     foreach (int i in checkedItemsPri)
                     {
                         checkedListBoxPriAncPacketFiltering.SetItemCheckState(i, CheckState.Unchecked); //Set all items to be unchecked temporarily
@@ -161,7 +161,7 @@ namespace GalreVan
 
                     groupBoxSecAncPacketFiltering.Show();
 
-                    var checkedItemsSec = checkedListBoxSecAncPacketFiltering.CheckedIndices;
+                    var checkedItemsSec = checkedListBoxSecAncPacketFiltering.CheckedIndices.Cast<int>().ToList();
                     foreach (int i in checkedItemsSec)
                     {
                         checkedListBoxSecAncPacketFiltering.SetItemCheckState(i, CheckState.Unchecked); //Set all items to be unchecked temporarily
@@ -634,7 +634,7 @@ namespace GalreVan
                 // is the MDNS server address.
                 buff = readFromPIC(MEM_SOC, SoC_NMOSPage, 0, 26);
 
-                foreach (int i in checkedListBoxNMOSRegistryMode.CheckedIndices)
+                foreach (int i in checkedListBoxNMOSRegistryMode.CheckedIndices.Cast<int>().ToList())
                 {
                     checkedListBoxNMOSRegistryMode.SetItemCheckState(i, CheckState.Unchecked); //Set all items to be unchecked temporarily
                 }
