@@ -242,6 +242,33 @@ namespace GalreVan.Tests
             Get<ListBox>(name).SelectedIndex = index;
         }
 
+        /// <summary>A mouse click or a key press on a control that has no PerformClick.</summary>
+        public void MouseClick(string name)
+        {
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Get<Control>(name), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+        }
+
+        public void KeyPress(string name, char key)
+        {
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Get<Control>(name), new object[] { new KeyPressEventArgs(key) });
+        }
+
+        /// <summary>Opens the hidden Advanced page from the Settings tab and unlocks it.</summary>
+        public void Unlock()
+        {
+            Connect();
+            Select("treeNodeSettings");
+            for (int i = 0; i < 11; i++)
+            {
+                MouseClick("ConnectionStatTxt");
+            }
+            Select("treeNodeAdvanced");
+            Type("txtPasswordBox", "P@ssw0rd!");
+            Click("btnPasswordUnlock");
+        }
+
         public void Pump(int milliseconds)
         {
             var watch = Stopwatch.StartNew();
