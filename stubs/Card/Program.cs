@@ -308,7 +308,7 @@ namespace CardStandIn
             }
             else if (dev == SystemDev && page == 0 && addr == 200 && written[0] == 0x02)
             {
-                Send(line, 500, PrbsTest());
+                Send(line, 350, PrbsTest());
             }
         }
 
