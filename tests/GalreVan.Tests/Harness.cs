@@ -24,13 +24,13 @@ namespace GalreVan.Tests
         private readonly List<string> log = new List<string>();
         public readonly string Dir;
 
-        public CardLine(string image = null, string port = "COM5")
+        public CardLine(string image = null)
         {
             Dir = Path.Combine(Path.GetTempPath(), "galrevan-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Dir);
             string imagePath = Path.Combine(Dir, "card.txt");
             File.WriteAllText(imagePath, image ?? DefaultImage);
-            var start = new ProcessStartInfo("sh", string.Join(" ", Quote(Path.Combine(Root, "stubs", "card.sh")), Quote(Dir), port, Quote(imagePath)))
+            var start = new ProcessStartInfo("sh", string.Join(" ", Quote(Path.Combine(Root, "stubs", "card.sh")), Quote(Dir), "COM5", Quote(imagePath)))
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
