@@ -248,7 +248,7 @@ namespace GalreVan
             // and the warning bytes at 116/117.
             response = readFromPIC(SFP_Chip, 162, MemOffset, 24);
 
-            SignedData = response[96 - MemOffset];
+            SignedData = (sbyte)response[96 - MemOffset];
             labelSfpTemp.Text = SignedData + " deg C";
 
             // The raw value is divided by 10 to give whole mV, with integer truncation. For

@@ -33,12 +33,13 @@ namespace GalreVan.Tests
                 Assert.Equal("GV-SFP25-DRX", app.Text("labelSfpManufacturerType").Trim('\0', ' '));
                 Assert.Equal("Receive", app.Text("labelSfpSigDirCh1"));
                 Assert.Equal("1310 nm", app.Text("labelSfpWavelengthCh2"));
+                Assert.Equal("-10 deg C", app.Text("labelSfpTemp"));
                 Assert.Equal("-5.2 dBm (300 µW)", app.Text("labelSfpOpticPwrCh1"));
                 Assert.Equal("-6.0 dBm (250 µW)", app.Text("labelSfpOpticPwrCh2"));
                 Assert.Equal("", app.Text("labelSfpBiasCurStatCh1"));
                 Assert.False(app.Get<Button>("buttonSFP2").Enabled);
                 Assert.True(app.Get<Button>("buttonSFP1").Enabled);
-            });
+            }, CardLine.Image("12 A2 96 26", "12 A2 96 F6"));
         }
     }
 }
