@@ -187,10 +187,14 @@ namespace CardStandIn
             }
         }
 
+        private byte[] Bytes(int dev, int page, int addr, int len)
+        {
+            return Enumerable.Range(addr, len).Select(a => Peek(dev, page, a)).ToArray();
+        }
+
         private string Text(int dev, int page, int addr, int len)
         {
-            byte[] bytes = Enumerable.Range(addr, len).Select(a => Peek(dev, page, a)).ToArray();
-            return Encoding.ASCII.GetString(bytes).TrimEnd('\0').Trim();
+            return Encoding.ASCII.GetString(Bytes(dev, page, addr, len)).TrimEnd('\0').Trim();
         }
 
         public static byte Crc(IEnumerable<byte> data)
@@ -269,7 +273,7 @@ namespace CardStandIn
             int dev = frame[3], page = frame[4], addr = frame[5], len = frame[6];
             if (frame[1] == 0x00)
             {
-                byte[] data = Enumerable.Range(addr, len).Select(a => Peek(dev, page, a)).ToArray();
+                byte[] data = Bytes(dev, page, addr, len);
                 line.Write(data);
                 Log(string.Format("read {0:X2}/{1:X2} @{2} x{3}: {4}", dev, page, addr, len, Hex(data)));
                 return;
