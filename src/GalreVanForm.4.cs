@@ -116,7 +116,7 @@ namespace GalreVan
                             returnStatus = 4;
                             goto endoffunction;
                         }
-                        // Empty port text is rejected here, before int.Parse reads it.
+                        // Empty port text is rejected here, before int.TryParse reads it.
                         if (txtBoxPriVidSrcPort.Text.Length == 0)
                         {
                             returnStatus = 5;
@@ -124,7 +124,7 @@ namespace GalreVan
                         }
                         // The 0 to 65535 bound means the later Convert.ToUInt16 of the same text
                         // fits in two bytes.
-                        if (int.Parse(txtBoxPriVidSrcPort.Text) < 0 || int.Parse(txtBoxPriVidSrcPort.Text) > 65535)
+                        if (!int.TryParse(txtBoxPriVidSrcPort.Text, out int priVidSrcPort) || priVidSrcPort < 0 || priVidSrcPort > 65535)
                         {
                             returnStatus = 6;
                             goto endoffunction;
@@ -134,7 +134,7 @@ namespace GalreVan
                             returnStatus = 7;
                             goto endoffunction;
                         }
-                        if (int.Parse(txtBoxPriVidDstPort.Text) < 0 || int.Parse(txtBoxPriVidDstPort.Text) > 65535)
+                        if (!int.TryParse(txtBoxPriVidDstPort.Text, out int priVidDstPort) || priVidDstPort < 0 || priVidDstPort > 65535)
                         {
                             returnStatus = 8;
                             goto endoffunction;
@@ -461,7 +461,7 @@ namespace GalreVan
                             returnStatus = 12;
                             goto endoffunction;
                         }
-                        if (int.Parse(txtBoxSecVidSrcPort.Text) < 0 || int.Parse(txtBoxSecVidSrcPort.Text) > 65535)
+                        if (!int.TryParse(txtBoxSecVidSrcPort.Text, out int secVidSrcPort) || secVidSrcPort < 0 || secVidSrcPort > 65535)
                         {
                             returnStatus = 13;
                             goto endoffunction;
@@ -471,7 +471,7 @@ namespace GalreVan
                             returnStatus = 14;
                             goto endoffunction;
                         }
-                        if (int.Parse(txtBoxSecVidDstPort.Text) < 0 || int.Parse(txtBoxSecVidDstPort.Text) > 65535)
+                        if (!int.TryParse(txtBoxSecVidDstPort.Text, out int secVidDstPort) || secVidDstPort < 0 || secVidDstPort > 65535)
                         {
                             returnStatus = 15;
                             goto endoffunction;
@@ -754,10 +754,12 @@ namespace GalreVan
                         SoC_address = Soc_SDIoutPage;
                         tempByte[0] = forLoopIncrement;
                         writeToPIC(MEM_SOC, SoC_address, 1, 1, tempByte);
+                        tempByte = readFromPIC(MEM_SOC, SoC_address, 70, 2);
 
                         // The loss-of-input mode goes in tempByte[0] and the colour-bar setting in
                         // tempByte[1]. Both go out in one 2-byte write at offsets 70 and 71. If
-                        // several items are checked, the first match in this order wins.
+                        // several items are checked, the first match in this order wins. A list
+                        // with no item checked keeps the byte the card holds, read just above.
                         if (checkedListBoxLossOfInputVid.CheckedItems.Contains("Freeze"))
                             tempByte[0] = 0x00;
                         else if (checkedListBoxLossOfInputVid.CheckedItems.Contains("Black"))

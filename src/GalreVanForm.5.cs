@@ -493,7 +493,7 @@ namespace GalreVan
                     {
                         errorIdx = 5;
                     }
-                    else if (Int32.Parse(txtBoxPriAudSrcPort.Text) < 0 || Int32.Parse(txtBoxPriAudSrcPort.Text) > 65535)
+                    else if (!Int32.TryParse(txtBoxPriAudSrcPort.Text, out int priAudSrcPort) || priAudSrcPort < 0 || priAudSrcPort > 65535)
                     {
                         errorIdx = 6;
                     }
@@ -501,7 +501,7 @@ namespace GalreVan
                     {
                         errorIdx = 7;
                     }
-                    else if (Int32.Parse(txtBoxPriAudDstPort.Text) < 0 || Int32.Parse(txtBoxPriAudDstPort.Text) > 65535)
+                    else if (!Int32.TryParse(txtBoxPriAudDstPort.Text, out int priAudDstPort) || priAudDstPort < 0 || priAudDstPort > 65535)
                     {
                         errorIdx = 8;
                     }
@@ -521,7 +521,7 @@ namespace GalreVan
                     {
                         errorIdx = 12;
                     }
-                    else if (Int32.Parse(txtBoxSecAudSrcPort.Text) < 0 || Int32.Parse(txtBoxSecAudSrcPort.Text) > 65535)
+                    else if (!Int32.TryParse(txtBoxSecAudSrcPort.Text, out int secAudSrcPort) || secAudSrcPort < 0 || secAudSrcPort > 65535)
                     {
                         errorIdx = 13;
                     }
@@ -529,7 +529,7 @@ namespace GalreVan
                     {
                         errorIdx = 14;
                     }
-                    else if (Int32.Parse(txtBoxSecAudDstPort.Text) < 0 || Int32.Parse(txtBoxSecAudDstPort.Text) > 65535)
+                    else if (!Int32.TryParse(txtBoxSecAudDstPort.Text, out int secAudDstPort) || secAudDstPort < 0 || secAudDstPort > 65535)
                     {
                         errorIdx = 15;
                     }
@@ -537,7 +537,7 @@ namespace GalreVan
                     {
                         errorIdx = 16;
                     }
-                    else if (Int32.Parse(textBoxPriRTP_Payload.Text) < 0 || Int32.Parse(textBoxPriRTP_Payload.Text) > 127)
+                    else if (!Int32.TryParse(textBoxPriRTP_Payload.Text, out int priPayload) || priPayload < 0 || priPayload > 127)
                     {
                         errorIdx = 17;
                     }
@@ -545,7 +545,7 @@ namespace GalreVan
                     {
                         errorIdx = 18;
                     }
-                    else if (Int32.Parse(textBoxSecRTP_Payload.Text) < 0 || Int32.Parse(textBoxSecRTP_Payload.Text) > 127)
+                    else if (!Int32.TryParse(textBoxSecRTP_Payload.Text, out int secPayload) || secPayload < 0 || secPayload > 127)
                     {
                         errorIdx = 19;
                     }

@@ -263,11 +263,11 @@ namespace GalreVan
                     { errorFlag = 4; }
                     else if (txtBoxPriAncSrcPort.Text.Length == 0)
                     { errorFlag = 5; }
-                    else if (Int32.Parse(txtBoxPriAncSrcPort.Text) < 0 || Int32.Parse(txtBoxPriAncSrcPort.Text) > 65535)
+                    else if (!Int32.TryParse(txtBoxPriAncSrcPort.Text, out int priAncSrcPort) || priAncSrcPort < 0 || priAncSrcPort > 65535)
                     { errorFlag = 6; }
                     else if (txtBoxPriAncDstPort.Text.Length == 0)
                     { errorFlag = 7; }
-                    else if (Int32.Parse(txtBoxPriAncDstPort.Text) < 0 || Int32.Parse(txtBoxPriAncDstPort.Text) > 65535)
+                    else if (!Int32.TryParse(txtBoxPriAncDstPort.Text, out int priAncDstPort) || priAncDstPort < 0 || priAncDstPort > 65535)
                     { errorFlag = 8; }
 
                     else if (txtBoxSecAncFlowName.Text.Length > 16)
@@ -278,11 +278,11 @@ namespace GalreVan
                     { errorFlag = 11; }
                     else if (txtBoxSecAncSrcPort.Text.Length == 0)
                     { errorFlag = 12; }
-                    else if (Int32.Parse(txtBoxSecAncSrcPort.Text) < 0 || Int32.Parse(txtBoxSecAncSrcPort.Text) > 65535)
+                    else if (!Int32.TryParse(txtBoxSecAncSrcPort.Text, out int secAncSrcPort) || secAncSrcPort < 0 || secAncSrcPort > 65535)
                     { errorFlag = 13; }
                     else if (txtBoxSecAncDstPort.Text.Length == 0)
                     { errorFlag = 14; }
-                    else if (Int32.Parse(txtBoxSecAncDstPort.Text) < 0 || Int32.Parse(txtBoxSecAncDstPort.Text) > 65535)
+                    else if (!Int32.TryParse(txtBoxSecAncDstPort.Text, out int secAncDstPort) || secAncDstPort < 0 || secAncDstPort > 65535)
                     { errorFlag = 15; }
 
                     //  Write Configs
@@ -775,7 +775,7 @@ namespace GalreVan
                     { errorFlag = 2; }
                     else if (textBoxNMOSResgistryPort.Text.Length == 0)
                     { errorFlag = 3; }
-                    else if (Int32.Parse(textBoxNMOSResgistryPort.Text) < 0 || Int32.Parse(textBoxNMOSResgistryPort.Text) > 65535)
+                    else if (!Int32.TryParse(textBoxNMOSResgistryPort.Text, out int registryPort) || registryPort < 0 || registryPort > 65535)
                     { errorFlag = 4; }
                     else if (ValidateIPv4(textBoxNMOSMDNSServAddr.Text) == false)
                     { errorFlag = 5; }

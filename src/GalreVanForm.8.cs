@@ -199,12 +199,15 @@ namespace GalreVan
 
         /// <summary>
         /// There are three outcomes. The full password unlocks the serial number, diagnostics, boot
-        /// mode and the register groups. "admin" unlocks boot mode only. Any other entry disables
-        /// those controls and reports an error. The box is cleared in every case.
+        /// mode and the register groups. The short one unlocks boot mode only. Any other entry
+        /// disables those controls and reports an error. The box is cleared in every case.
         /// </summary>
         private void btnPasswordUnlock_Click(object sender, EventArgs e)
         {
-            if (txtPasswordBox.Text.Equals("P@ssw0rd!"))
+            // The entry is compared as a salted PBKDF2 hash, so the program holds no password as
+            // text.
+            string passwordHash = Convert.ToBase64String(new System.Security.Cryptography.Rfc2898DeriveBytes(txtPasswordBox.Text, Encoding.ASCII.GetBytes("GalreVan unlock"), 10000).GetBytes(32));
+            if (passwordHash.Equals("HCjXLHuxnv/pW4KoADcOP720/snXMx9D71JtVi3j4wU="))
             {
                 txtSerialNumber.Enabled = true;
                 btnSerialNumberSet.Enabled = true;
@@ -217,7 +220,7 @@ namespace GalreVan
                 groupBoxEQCD4.Visible = true;
                 txtPasswordBox.Clear();
             }
-            else if (txtPasswordBox.Text.Equals("admin"))
+            else if (passwordHash.Equals("Fat1QgLbnfvfmaICJLvAqWXLHwPX2xuPNnn5EKsFchU="))
             {
                 txtSerialNumber.Enabled = false;
                 btnSerialNumberSet.Enabled = false;

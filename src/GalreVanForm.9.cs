@@ -556,7 +556,7 @@ namespace GalreVan
             if (top < 10)
             {
                 top = 10;
-                height = 182;
+                height = 187;
             }
             if (sfpChannel == 1)
             {

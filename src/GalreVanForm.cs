@@ -368,9 +368,8 @@ namespace GalreVan
                 {
                     MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                // On any failure the port is closed, but the buttons and panels keep their state.
-                serialPort1.Close();
-                progressBar1.Value = 0;
+                // On any failure the form returns to its disconnected state.
+                closeCOMport();
             }
         }
 

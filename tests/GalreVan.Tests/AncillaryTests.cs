@@ -82,6 +82,10 @@ namespace GalreVan.Tests
                 app.Click("btnSetAncParams", DialogResult.Yes);
                 Assert.Equal("Error: Primary Destination IP is invalid", app.Said());
                 app.Type("txtBoxPriAncDstIP", "239.1.1.1");
+                app.Type("txtBoxPriAncSrcPort", "70l0");
+                app.Click("btnSetAncParams", DialogResult.Yes);
+                Assert.Equal("Error: Primary Source IP Port is out of bounds (1-65535)", app.Said());
+                app.Type("txtBoxPriAncSrcPort", "7010");
                 app.Type("txtBoxSecAncSrcPort", "");
                 app.Click("btnSetAncParams", DialogResult.Yes);
                 Assert.Equal("Error: Secondary Source IP Port is empty", app.Said());

@@ -75,6 +75,10 @@ namespace GalreVan.Tests
                 app.Click("btnSetAudParams", DialogResult.Yes);
                 Assert.Equal("Error: Primary RTP Payload value is out of bounds (0-127)", app.Said());
                 app.Type("textBoxPriRTP_Payload", "97");
+                app.Type("txtBoxPriAudSrcPort", "60l0");
+                app.Click("btnSetAudParams", DialogResult.Yes);
+                Assert.Equal("Error: Primary Source IP Port is out of bounds (1-65535)", app.Said());
+                app.Type("txtBoxPriAudSrcPort", "6010");
                 app.Type("txtBoxSecAudDstPort", "");
                 app.Click("btnSetAudParams", DialogResult.Yes);
                 Assert.Equal("Error: Secondary Destination IP Port is empty", app.Said());

@@ -60,6 +60,9 @@ namespace GalreVan.Tests
                 app.Type("textBoxNMOSResgistryPort", "65536");
                 app.Click("btnSetNMOSParams", DialogResult.Yes);
                 Assert.Equal("Error: IP Port is out of bounds (1-65535)", app.Said());
+                app.Type("textBoxNMOSResgistryPort", "80l0");
+                app.Click("btnSetNMOSParams", DialogResult.Yes);
+                Assert.Equal("Error: IP Port is out of bounds (1-65535)", app.Said());
                 app.Type("textBoxNMOSResgistryPort", "8010");
                 app.Type("textBoxNMOSMDNSServAddr", "mdns.local");
                 app.Click("btnSetNMOSParams", DialogResult.Yes);

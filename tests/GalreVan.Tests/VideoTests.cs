@@ -111,10 +111,17 @@ namespace GalreVan.Tests
                 app.Type("txtBoxPriVidDstPort", "70000");
                 app.Click("btnSetVidParams", DialogResult.Yes);
                 Assert.Equal("Error: Primary Destination IP Port is out of bounds (1-65535)", app.Said());
+                app.Type("txtBoxPriVidSrcPort", "50l0");
+                app.Click("btnSetVidParams", DialogResult.Yes);
+                Assert.Equal("Error: Primary Source IP Port is out of bounds (1-65535)", app.Said());
                 app.Get<TabControl>("tabControlVideoInterface").SelectedIndex = 1;
                 app.Type("txtBoxSecVidFlowName", "a flow name over 16");
                 app.Click("btnSetVidParams", DialogResult.Yes);
                 Assert.Equal("Error: Secondary Flow name too long (Max 16 characters)", app.Said());
+                app.Type("txtBoxSecVidFlowName", "Ch2 Video Sec");
+                app.Type("txtBoxSecVidSrcPort", "99999999999");
+                app.Click("btnSetVidParams", DialogResult.Yes);
+                Assert.Equal("Error: Secondary Source IP Port is out of bounds (1-65535)", app.Said());
                 Assert.False(app.Card.Logged("write 10/11 @101", 100));
             });
         }
