@@ -362,22 +362,22 @@ namespace GalreVan
                                         switch (itemStr)
                                         {
                                             case "Source IP":
-                                                priMask |= (byte)0x01;
+                                                priMask |= 0x01;
                                                 break;
                                             case "Source UDP Port":
-                                                priMask |= (byte)0x02;
+                                                priMask |= 0x02;
                                                 break;
                                             case "Destination IP":
-                                                priMask |= (byte)0x08;
+                                                priMask |= 0x08;
                                                 break;
                                             case "Destination UDP Port":
-                                                priMask |= (byte)0x10;
+                                                priMask |= 0x10;
                                                 break;
                                             case "Destination MAC":
-                                                priMask |= (byte)0x20;
+                                                priMask |= 0x20;
                                                 break;
                                             case "VLAN":
-                                                priMask |= (byte)0x40;
+                                                priMask |= 0x40;
                                                 break;
                                             default:
                                                 break;
@@ -478,22 +478,22 @@ namespace GalreVan
                                         switch (itemStr)
                                         {
                                             case "Source IP":
-                                                priMask |= (byte)0x01;
+                                                priMask |= 0x01;
                                                 break;
                                             case "Source UDP Port":
-                                                priMask |= (byte)0x02;
+                                                priMask |= 0x02;
                                                 break;
                                             case "Destination IP":
-                                                priMask |= (byte)0x08;
+                                                priMask |= 0x08;
                                                 break;
                                             case "Destination UDP Port":
-                                                priMask |= (byte)0x10;
+                                                priMask |= 0x10;
                                                 break;
                                             case "Destination MAC":
-                                                priMask |= (byte)0x20;
+                                                priMask |= 0x20;
                                                 break;
                                             case "VLAN":
-                                                priMask |= (byte)0x40;
+                                                priMask |= 0x40;
                                                 break;
                                             default:
                                                 break;

@@ -236,7 +236,7 @@ namespace GalreVan
             UInt16 data;
             // The wavelength is a big-endian 16-bit value in nm, from bytes 60 (high) and 61
             // (low).
-            data = (UInt16)((response[60 - 0] << 8) | response[61 - 0]);
+            data = (UInt16)((response[60] << 8) | response[61]);
             labelSfpWavelengthCh1.Text = data + " nm";
 
             Int16 SignedData;
@@ -284,7 +284,7 @@ namespace GalreVan
             {
                 // This converts µW to dBm as 10·log10(mW). For example, raw 5000 gives 500 µW,
                 // which is -3.0 dBm.
-                Opt_PwrdBm_Ch1 = 10 * Math.Log10(data / (double)1000);
+                Opt_PwrdBm_Ch1 = 10 * Math.Log10(data / 1000.0);
                 labelSfpOpticPwrCh1.Text = (Opt_PwrdBm_Ch1 >= 0 ? "+" : "") + Opt_PwrdBm_Ch1.ToString("F1") + " dBm (" + data + " µW)";
             }
 
@@ -300,7 +300,7 @@ namespace GalreVan
                 }
                 else
                 {
-                    Opt_PwrdBm_Ch2 = 10 * Math.Log10(data / (double)1000);
+                    Opt_PwrdBm_Ch2 = 10 * Math.Log10(data / 1000.0);
                     labelSfpOpticPwrCh2.Text = (Opt_PwrdBm_Ch2 >= 0 ? "+" : "") + Opt_PwrdBm_Ch2.ToString("F1") + " dBm (" + data + " µW)";
                 }
             }
@@ -493,7 +493,7 @@ namespace GalreVan
                 }
                 else
                 {
-                    Opt_PwrdBm_Ch2 = 10 * Math.Log10(data / (double)1000);
+                    Opt_PwrdBm_Ch2 = 10 * Math.Log10(data / 1000.0);
                     labelSfpOpticPwrCh2.Text = (Opt_PwrdBm_Ch2 >= 0 ? "+" : "") + Opt_PwrdBm_Ch2.ToString("F1") + " dBm (" + data + " µW)";
                 }
 

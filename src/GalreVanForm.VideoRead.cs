@@ -304,7 +304,7 @@ namespace GalreVan
 						// The list is cleared first so that only the bits in byte 61 end up
 						// checked.
 						foreach (var ind in checkedListBoxPriVidPacketFiltering.CheckedIndices.Cast<int>().ToList()) {
-    						checkedListBoxPriVidPacketFiltering.SetItemCheckState((int)ind, CheckState.Unchecked);
+    						checkedListBoxPriVidPacketFiltering.SetItemCheckState(ind, CheckState.Unchecked);
 						}
     					
     					// Bits 6, 5, 4 and 3 map to items 5, 4, 3 and 2, and bits 1 and 0 map to
@@ -545,7 +545,7 @@ namespace GalreVan
 						labelSecTxRxPacketCount.Text = "Rx Packet Count:";
 						groupBoxSecVidPacketFiltering.Show();
 						foreach (var ind in checkedListBoxSecVidPacketFiltering.CheckedIndices.Cast<int>().ToList()) {
-    						checkedListBoxSecVidPacketFiltering.SetItemCheckState((int)ind, CheckState.Unchecked);
+    						checkedListBoxSecVidPacketFiltering.SetItemCheckState(ind, CheckState.Unchecked);
 						}
     					
     					bt = getData[61];
@@ -583,11 +583,11 @@ namespace GalreVan
                     groupBoxVidSDIParams.Show();
                     
                     foreach (var ind in checkedListBoxLossOfInputVid.CheckedIndices.Cast<int>().ToList()) {
-						checkedListBoxLossOfInputVid.SetItemCheckState((int)ind, CheckState.Unchecked);
+						checkedListBoxLossOfInputVid.SetItemCheckState(ind, CheckState.Unchecked);
 					}
                     
                     foreach (var ind in checkedListBoxColourBarVid.CheckedIndices.Cast<int>().ToList()) {
-						checkedListBoxColourBarVid.SetItemCheckState((int)ind, CheckState.Unchecked);
+						checkedListBoxColourBarVid.SetItemCheckState(ind, CheckState.Unchecked);
 	                }
 	
                     // The channel is written to the SDI out page before reading 2 bytes at offset

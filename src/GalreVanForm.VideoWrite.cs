@@ -147,7 +147,7 @@ namespace GalreVan
                         // the buffer is 16 bytes long.
                         if (txtBoxPriVidFlowNameChanged)
                         {
-                            databyte = System.Text.Encoding.ASCII.GetBytes(txtBoxPriVidFlowName.Text.PadRight(16, (char)0x00));
+                            databyte = System.Text.Encoding.ASCII.GetBytes(txtBoxPriVidFlowName.Text.PadRight(16, '\0'));
                             writeToPIC(MEM_SOC, SoC_address, 101, 16, databyte);
                             printStateMachineInfo = true;
                         }
@@ -482,7 +482,7 @@ namespace GalreVan
                         // stored.
                         if (txtBoxSecVidFlowNameChanged)
                         {
-                            databyte = System.Text.Encoding.ASCII.GetBytes(txtBoxSecVidFlowName.Text.PadRight(16, (char)0x00));
+                            databyte = System.Text.Encoding.ASCII.GetBytes(txtBoxSecVidFlowName.Text.PadRight(16, '\0'));
                             writeToPIC(MEM_SOC, SoC_address, 101, 16, databyte);
                             printStateMachineInfo = true;
                         }

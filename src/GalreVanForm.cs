@@ -956,7 +956,7 @@ namespace GalreVan
                     packedData = readFromPIC(MEM_SYSTEM, 0, 0x47, 4);
                     // Run time is a 16-bit day count stored low byte first, followed by hours and
                     // minutes. Example: 2C 01 05 1E shows "300d 5h 30m ".
-                    int val = ((int)packedData[0x01] << 8) | (int)packedData[0x00];
+                    int val = (packedData[0x01] << 8) | packedData[0x00];
                     labelTotalRunTime.Text = val.ToString("D") + "d " + packedData[0x02].ToString("D") + "h " + packedData[0x03].ToString("D") + "m ";
 
                     /* Changed Bits */
@@ -1065,28 +1065,28 @@ namespace GalreVan
 
                         if (txtBoxPriIPAddrChanged)
                         {
-                            hostNameInBytes[0] = (byte)byte.Parse(ipSplit[3]);
-                            hostNameInBytes[1] = (byte)byte.Parse(ipSplit[2]);
-                            hostNameInBytes[2] = (byte)byte.Parse(ipSplit[1]);
-                            hostNameInBytes[3] = (byte)byte.Parse(ipSplit[0]);
+                            hostNameInBytes[0] = byte.Parse(ipSplit[3]);
+                            hostNameInBytes[1] = byte.Parse(ipSplit[2]);
+                            hostNameInBytes[2] = byte.Parse(ipSplit[1]);
+                            hostNameInBytes[3] = byte.Parse(ipSplit[0]);
                             writeToPIC(MEM_SOC, SoC_hostPage, 0x45, 4, hostNameInBytes);
                             changeDetected = true;
                         }
                         if (txtBoxPriSubnetMaskChanged)
                         {
-                            hostNameInBytes[0] = (byte)byte.Parse(subSplit[3]);
-                            hostNameInBytes[1] = (byte)byte.Parse(subSplit[2]);
-                            hostNameInBytes[2] = (byte)byte.Parse(subSplit[1]);
-                            hostNameInBytes[3] = (byte)byte.Parse(subSplit[0]);
+                            hostNameInBytes[0] = byte.Parse(subSplit[3]);
+                            hostNameInBytes[1] = byte.Parse(subSplit[2]);
+                            hostNameInBytes[2] = byte.Parse(subSplit[1]);
+                            hostNameInBytes[3] = byte.Parse(subSplit[0]);
                             writeToPIC(MEM_SOC, SoC_hostPage, 0x49, 4, hostNameInBytes);
                             changeDetected = true;
                         }
                         if (txtBoxPriGatewayChanged)
                         {
-                            hostNameInBytes[0] = (byte)byte.Parse(gatSplit[3]);
-                            hostNameInBytes[1] = (byte)byte.Parse(gatSplit[2]);
-                            hostNameInBytes[2] = (byte)byte.Parse(gatSplit[1]);
-                            hostNameInBytes[3] = (byte)byte.Parse(gatSplit[0]);
+                            hostNameInBytes[0] = byte.Parse(gatSplit[3]);
+                            hostNameInBytes[1] = byte.Parse(gatSplit[2]);
+                            hostNameInBytes[2] = byte.Parse(gatSplit[1]);
+                            hostNameInBytes[3] = byte.Parse(gatSplit[0]);
                             writeToPIC(MEM_SOC, SoC_hostPage, 0x4D, 4, hostNameInBytes);
                             changeDetected = true;
                         }
