@@ -142,17 +142,16 @@ namespace GalreVan
                         checkedListBoxPriAncPacketFiltering.SetItemCheckState(i, CheckState.Unchecked); //Set all items to be unchecked temporarily
                     }
 
-                    byte priMaskTemp = priFilterType;
                     // Bit to list index: 0x01 maps to 0, 0x02 to 1, 0x08 to 2, 0x10 to 3, 0x20 to
                     // 4, 0x40 to 5. Bits 0x04 and 0x80 have no list item. For example, 0x21 ticks
                     // items 0 and 4. Item order must match the text names that the Set handler
                     // maps back to these bits.
                     if ((priFilterType & 0x40) != 0) { checkedListBoxPriAncPacketFiltering.SetItemChecked(5, true); }
-                    if ((priMaskTemp & 0x20) != 0) { checkedListBoxPriAncPacketFiltering.SetItemChecked(4, true); }
-                    if ((priMaskTemp & 0x10) != 0) { checkedListBoxPriAncPacketFiltering.SetItemChecked(3, true); }
-                    if ((priMaskTemp & 0x08) != 0) { checkedListBoxPriAncPacketFiltering.SetItemChecked(2, true); }
-                    if ((priMaskTemp & 0x02) != 0) { checkedListBoxPriAncPacketFiltering.SetItemChecked(1, true); }
-                    if ((priMaskTemp & 0x01) != 0) { checkedListBoxPriAncPacketFiltering.SetItemChecked(0, true); }
+                    if ((priFilterType & 0x20) != 0) { checkedListBoxPriAncPacketFiltering.SetItemChecked(4, true); }
+                    if ((priFilterType & 0x10) != 0) { checkedListBoxPriAncPacketFiltering.SetItemChecked(3, true); }
+                    if ((priFilterType & 0x08) != 0) { checkedListBoxPriAncPacketFiltering.SetItemChecked(2, true); }
+                    if ((priFilterType & 0x02) != 0) { checkedListBoxPriAncPacketFiltering.SetItemChecked(1, true); }
+                    if ((priFilterType & 0x01) != 0) { checkedListBoxPriAncPacketFiltering.SetItemChecked(0, true); }
 
 
 
@@ -167,13 +166,12 @@ namespace GalreVan
                         checkedListBoxSecAncPacketFiltering.SetItemCheckState(i, CheckState.Unchecked); //Set all items to be unchecked temporarily
                     }
 
-                    byte secMaskTemp = secFilterType;
                     if ((secFilterType & 0x40) != 0) { checkedListBoxSecAncPacketFiltering.SetItemChecked(5, true); }
-                    if ((secMaskTemp & 0x20) != 0) { checkedListBoxSecAncPacketFiltering.SetItemChecked(4, true); }
-                    if ((secMaskTemp & 0x10) != 0) { checkedListBoxSecAncPacketFiltering.SetItemChecked(3, true); }
-                    if ((secMaskTemp & 0x08) != 0) { checkedListBoxSecAncPacketFiltering.SetItemChecked(2, true); }
-                    if ((secMaskTemp & 0x02) != 0) { checkedListBoxSecAncPacketFiltering.SetItemChecked(1, true); }
-                    if ((secMaskTemp & 0x01) != 0) { checkedListBoxSecAncPacketFiltering.SetItemChecked(0, true); }
+                    if ((secFilterType & 0x20) != 0) { checkedListBoxSecAncPacketFiltering.SetItemChecked(4, true); }
+                    if ((secFilterType & 0x10) != 0) { checkedListBoxSecAncPacketFiltering.SetItemChecked(3, true); }
+                    if ((secFilterType & 0x08) != 0) { checkedListBoxSecAncPacketFiltering.SetItemChecked(2, true); }
+                    if ((secFilterType & 0x02) != 0) { checkedListBoxSecAncPacketFiltering.SetItemChecked(1, true); }
+                    if ((secFilterType & 0x01) != 0) { checkedListBoxSecAncPacketFiltering.SetItemChecked(0, true); }
 
                 }
                 else
