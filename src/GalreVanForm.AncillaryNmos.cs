@@ -223,7 +223,7 @@ namespace GalreVan
             // The value 1 is the starting state and shows "Connection Lost" if nothing replaces
             // it. 0 means written, 2 to 15 are validation failures, and 25 means there was nothing
             // to write.
-            int errorFlag = 1; //Successful
+            int errorFlag = 1;
 
             if (serialPort1.IsOpen)
             {

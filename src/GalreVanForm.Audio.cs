@@ -392,8 +392,8 @@ namespace GalreVan
         /// </summary>
         private void btnSetAudParams_Click(object sender, EventArgs e)
         {
-            bool rdWrStatus = false;
-            bool retVal = false;
+            bool pageWritten = false;
+            bool parametersWritten = false;
             byte[] wd;
             byte[] pl = new byte[2];
             byte ch = 0;
@@ -560,7 +560,7 @@ namespace GalreVan
                         {
                             wd = Encoding.ASCII.GetBytes(txtBoxPriAudFlowName.Text.PadRight(16, '\0'));
                             writeToPIC(MEM_SOC, memIdx, 101, 16, wd);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
                         if (checkBoxPriAudFlowStatusChanged)
                         {
@@ -570,7 +570,7 @@ namespace GalreVan
                                 pl[0] = 0x00;
 
                             writeToPIC(MEM_SOC, memIdx, 44, 1, pl);
-                            rdWrStatus = true;
+                            pageWritten = true;
 
                         }
                         if (txtBoxPriAudSrcIPChanged)
@@ -580,13 +580,13 @@ namespace GalreVan
                             // rejecting IPv6 text, which would give 16 bytes.
                             wd = IPAddress.Parse(txtBoxPriAudSrcIP.Text).GetAddressBytes();
                             writeToPIC(MEM_SOC, memIdx, 10, 4, wd);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
                         if (txtBoxPriAudDstIPChanged)
                         {
                             wd = IPAddress.Parse(txtBoxPriAudDstIP.Text).GetAddressBytes();
                             writeToPIC(MEM_SOC, memIdx, 14, 4, wd);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
                         if (txtBoxPriAudSrcPortChanged)
                         {
@@ -596,14 +596,14 @@ namespace GalreVan
                             wd = BitConverter.GetBytes(UInt16.Parse(txtBoxPriAudSrcPort.Text));
                             Array.Reverse(wd);
                             writeToPIC(MEM_SOC, memIdx, 18, 2, wd);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
                         if (txtBoxPriAudDstPortChanged)
                         {
                             wd = BitConverter.GetBytes(UInt16.Parse(txtBoxPriAudDstPort.Text));
                             Array.Reverse(wd);
                             writeToPIC(MEM_SOC, memIdx, 20, 2, wd);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
                         if (comboBoxPriFormatChanged)
                         {
@@ -615,7 +615,7 @@ namespace GalreVan
                                 pl[0] = 0x01;
 
                             writeToPIC(MEM_SOC, memIdx, 49, 1, pl);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
                         if (comboBoxPriPacketTimeChanged)
                         {
@@ -633,7 +633,7 @@ namespace GalreVan
                                 pl[0] = 0x05;
 
                             writeToPIC(MEM_SOC, memIdx, 35, 1, pl);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
 
                         // These writes happen only for non-encapsulated channels. For encapsulated
@@ -645,7 +645,7 @@ namespace GalreVan
                                 // Byte.Parse is used because 0..127 has already been checked.
                                 pl[0] = Byte.Parse(textBoxPriRTP_Payload.Text);
                                 writeToPIC(MEM_SOC, memIdx, 42, 1, pl);
-                                rdWrStatus = true;
+                                pageWritten = true;
                             }
                             if (checkedListBoxPriAudPacketFilteringChanged)
                             {
@@ -689,18 +689,18 @@ namespace GalreVan
                                 }
                                 pl[0] = wr;
                                 writeToPIC(MEM_SOC, memIdx, 61, 1, pl);
-                                rdWrStatus = true;
+                                pageWritten = true;
                             }
                         }
                         // Writing 0x01 to byte 0 commits this page, and only when at least one of
-                        // its fields was written. rdWrStatus is reset so the secondary page's
+                        // its fields was written. pageWritten is reset so the secondary page's
                         // commit depends only on its own changes.
-                        if (rdWrStatus)
+                        if (pageWritten)
                         {
-                            retVal = true;
+                            parametersWritten = true;
                             pl[0] = 0x01;
                             writeToPIC(MEM_SOC, memIdx, 0, 1, pl);
-                            rdWrStatus = false;
+                            pageWritten = false;
                         }
 
                         #endregion
@@ -715,7 +715,7 @@ namespace GalreVan
                         {
                             wd = Encoding.ASCII.GetBytes(txtBoxSecAudFlowName.Text.PadRight(16, '\0'));
                             writeToPIC(MEM_SOC, memIdx, 101, 16, wd);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
                         if (checkBoxSecAudFlowStatusChanged)
                         {
@@ -725,34 +725,34 @@ namespace GalreVan
                                 pl[0] = 0x00;
 
                             writeToPIC(MEM_SOC, memIdx, 44, 1, pl);
-                            rdWrStatus = true;
+                            pageWritten = true;
 
                         }
                         if (txtBoxSecAudSrcIPChanged)
                         {
                             wd = IPAddress.Parse(txtBoxSecAudSrcIP.Text).GetAddressBytes();
                             writeToPIC(MEM_SOC, memIdx, 10, 4, wd);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
                         if (txtBoxSecAudDstIPChanged)
                         {
                             wd = IPAddress.Parse(txtBoxSecAudDstIP.Text).GetAddressBytes();
                             writeToPIC(MEM_SOC, memIdx, 14, 4, wd);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
                         if (txtBoxSecAudSrcPortChanged)
                         {
                             wd = BitConverter.GetBytes(UInt16.Parse(txtBoxSecAudSrcPort.Text));
                             Array.Reverse(wd);
                             writeToPIC(MEM_SOC, memIdx, 18, 2, wd);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
                         if (txtBoxSecAudDstPortChanged)
                         {
                             wd = BitConverter.GetBytes(UInt16.Parse(txtBoxSecAudDstPort.Text));
                             Array.Reverse(wd);
                             writeToPIC(MEM_SOC, memIdx, 20, 2, wd);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
                         if (comboBoxSecFormatChanged)
                         {
@@ -763,7 +763,7 @@ namespace GalreVan
 
 
                             writeToPIC(MEM_SOC, memIdx, 49, 1, pl);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
                         if (comboBoxSecPacketTimeChanged)
                         {
@@ -779,7 +779,7 @@ namespace GalreVan
                                 pl[0] = 0x05;
 
                             writeToPIC(MEM_SOC, memIdx, 35, 1, pl);
-                            rdWrStatus = true;
+                            pageWritten = true;
                         }
 
                         if ((ch >= 0x00 && ch <= 0x03 && !ch1IsEncap) || (ch >= 0x4 && ch <= 0x7 && !ch2IsEncap) || (ch >= 0x8 && ch <= 0xB && !ch3IsEncap) || (ch >= 0xC && ch <= 0xF && !ch4IsEncap))
@@ -788,7 +788,7 @@ namespace GalreVan
                             {
                                 pl[0] = Byte.Parse(textBoxSecRTP_Payload.Text);
                                 writeToPIC(MEM_SOC, memIdx, 42, 1, pl);
-                                rdWrStatus = true;
+                                pageWritten = true;
                             }
                             if (checkedListBoxSecAudPacketFilteringChanged)
                             {
@@ -829,20 +829,20 @@ namespace GalreVan
                                 }
                                 pl[0] = wr;
                                 writeToPIC(MEM_SOC, memIdx, 61, 1, pl);
-                                rdWrStatus = true;
+                                pageWritten = true;
                             }
                         }
-                        if (rdWrStatus)
+                        if (pageWritten)
                         {
-                            retVal = true;
+                            parametersWritten = true;
                             pl[0] = 0x01;
                             writeToPIC(MEM_SOC, memIdx, 0, 1, pl);
-                            rdWrStatus = false;
+                            pageWritten = false;
 
                         }
                         // Success means at least one page was committed. errorIdx 1 ("Connection
                         // Lost") cannot be reached from the shown paths.
-                        if (retVal)
+                        if (parametersWritten)
                             errorIdx = 0;
                         else
                             errorIdx = 25;

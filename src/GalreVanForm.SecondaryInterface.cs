@@ -82,13 +82,13 @@ namespace GalreVan
                     else
                     {
                         //get byte array from string
-                        byte[] array = System.Text.Encoding.ASCII.GetBytes(txtBoxHostName.Text.PadRight(16, '\0'));    //padded to 16 bytes
+                        byte[] hostNameInBytes = System.Text.Encoding.ASCII.GetBytes(txtBoxHostName.Text.PadRight(16, '\0'));    //padded to 16 bytes
                         // The padded name is sent only if the flag shows it was edited. Names
                         // shorter than 16 characters end in NUL bytes; a 16-character name has
                         // none.
                         if (txtBoxHostNameChanged)
                         {
-                            writeToPIC(MEM_SOC, SoC_hostPage, 4, 16, array);              //Write host Name
+                            writeToPIC(MEM_SOC, SoC_hostPage, 4, 16, hostNameInBytes);              //Write host Name
                             changeDetected = true;
                         }
 
@@ -102,36 +102,36 @@ namespace GalreVan
                         //Write Secondary IP
                         if (txtBoxSecIPAddrChanged)
                         {
-                            array[0] = byte.Parse(SecIPAddrBytes[3]);
-                            array[1] = byte.Parse(SecIPAddrBytes[2]);
-                            array[2] = byte.Parse(SecIPAddrBytes[1]);
-                            array[3] = byte.Parse(SecIPAddrBytes[0]);
+                            hostNameInBytes[0] = byte.Parse(SecIPAddrBytes[3]);
+                            hostNameInBytes[1] = byte.Parse(SecIPAddrBytes[2]);
+                            hostNameInBytes[2] = byte.Parse(SecIPAddrBytes[1]);
+                            hostNameInBytes[3] = byte.Parse(SecIPAddrBytes[0]);
                             // The 16-byte host-name buffer is reused here, and only its first 4
                             // bytes are sent. The IP, mask and gateway take 4 bytes each at 69, 73
                             // and 77, followed by DHCP at 81 and FEC at 85.
-                            writeToPIC(MEM_SOC, SoC_hostPage, 69, 4, array);
+                            writeToPIC(MEM_SOC, SoC_hostPage, 69, 4, hostNameInBytes);
                             changeDetected = true;
                         }
 
                         //Write Secondary Subnet Mask
                         if (txtBoxSecSubnetMaskChanged)
                         {
-                            array[0] = byte.Parse(SecSubnetMaskBytes[3]);
-                            array[1] = byte.Parse(SecSubnetMaskBytes[2]);
-                            array[2] = byte.Parse(SecSubnetMaskBytes[1]);
-                            array[3] = byte.Parse(SecSubnetMaskBytes[0]);
-                            writeToPIC(MEM_SOC, SoC_hostPage, 73, 4, array);
+                            hostNameInBytes[0] = byte.Parse(SecSubnetMaskBytes[3]);
+                            hostNameInBytes[1] = byte.Parse(SecSubnetMaskBytes[2]);
+                            hostNameInBytes[2] = byte.Parse(SecSubnetMaskBytes[1]);
+                            hostNameInBytes[3] = byte.Parse(SecSubnetMaskBytes[0]);
+                            writeToPIC(MEM_SOC, SoC_hostPage, 73, 4, hostNameInBytes);
                             changeDetected = true;
                         }
 
                         //Write Secondary Gateway IP
                         if (txtBoxSecGatewayChanged)
                         {
-                            array[0] = byte.Parse(SecGatewayBytes[3]);
-                            array[1] = byte.Parse(SecGatewayBytes[2]);
-                            array[2] = byte.Parse(SecGatewayBytes[1]);
-                            array[3] = byte.Parse(SecGatewayBytes[0]);
-                            writeToPIC(MEM_SOC, SoC_hostPage, 77, 4, array);
+                            hostNameInBytes[0] = byte.Parse(SecGatewayBytes[3]);
+                            hostNameInBytes[1] = byte.Parse(SecGatewayBytes[2]);
+                            hostNameInBytes[2] = byte.Parse(SecGatewayBytes[1]);
+                            hostNameInBytes[3] = byte.Parse(SecGatewayBytes[0]);
+                            writeToPIC(MEM_SOC, SoC_hostPage, 77, 4, hostNameInBytes);
                             changeDetected = true;
                         }
 

@@ -122,45 +122,45 @@ namespace GalreVan
                         TreeNode parentNodeBN = FindParentNode("BN880");
                         if (parentNodeBN != null)
                         {
-                            TreeNode childNode_Interface = FindChildNode(parentNodeBN, "Interface");
-                            if (childNode_Interface != null)
+                            TreeNode childNode = FindChildNode(parentNodeBN, "Interface");
+                            if (childNode != null)
                             {
-                                parentNodeBN.Nodes.Remove(childNode_Interface);
+                                parentNodeBN.Nodes.Remove(childNode);
                             }
-                            childNode_Interface = FindChildNode(parentNodeBN, "Channel 1");
-                            if (childNode_Interface != null)
+                            childNode = FindChildNode(parentNodeBN, "Channel 1");
+                            if (childNode != null)
                             {
-                                parentNodeBN.Nodes.Remove(childNode_Interface);
+                                parentNodeBN.Nodes.Remove(childNode);
                             }
-                            childNode_Interface = FindChildNode(parentNodeBN, "Channel 2");
-                            if (childNode_Interface != null)
+                            childNode = FindChildNode(parentNodeBN, "Channel 2");
+                            if (childNode != null)
                             {
-                                parentNodeBN.Nodes.Remove(childNode_Interface);
+                                parentNodeBN.Nodes.Remove(childNode);
                             }
-                            childNode_Interface = FindChildNode(parentNodeBN, "Channel 3");
-                            if (childNode_Interface != null)
+                            childNode = FindChildNode(parentNodeBN, "Channel 3");
+                            if (childNode != null)
                             {
-                                parentNodeBN.Nodes.Remove(childNode_Interface);
+                                parentNodeBN.Nodes.Remove(childNode);
                             }
-                            childNode_Interface = FindChildNode(parentNodeBN, "Channel 4");
-                            if (childNode_Interface != null)
+                            childNode = FindChildNode(parentNodeBN, "Channel 4");
+                            if (childNode != null)
                             {
-                                parentNodeBN.Nodes.Remove(childNode_Interface);
+                                parentNodeBN.Nodes.Remove(childNode);
                             }
-                            childNode_Interface = FindChildNode(parentNodeBN, "NMOS");
-                            if (childNode_Interface != null)
+                            childNode = FindChildNode(parentNodeBN, "NMOS");
+                            if (childNode != null)
                             {
-                                parentNodeBN.Nodes.Remove(childNode_Interface);
+                                parentNodeBN.Nodes.Remove(childNode);
                             }
-                            childNode_Interface = FindChildNode(parentNodeBN, "PTP");
-                            if (childNode_Interface != null)
+                            childNode = FindChildNode(parentNodeBN, "PTP");
+                            if (childNode != null)
                             {
-                                parentNodeBN.Nodes.Remove(childNode_Interface);
+                                parentNodeBN.Nodes.Remove(childNode);
                             }
-                            childNode_Interface = FindChildNode(parentNodeBN, "Settings");
-                            if (childNode_Interface != null)
+                            childNode = FindChildNode(parentNodeBN, "Settings");
+                            if (childNode != null)
                             {
-                                parentNodeBN.Nodes.Remove(childNode_Interface);
+                                parentNodeBN.Nodes.Remove(childNode);
                             }
                         }
                     }

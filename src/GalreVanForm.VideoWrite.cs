@@ -23,13 +23,13 @@ namespace GalreVan
             int returnStatus = 1;
             // Set when any field on the flow page was written. It decides whether that page gets
             // its closing 0x01 at offset 0.
-            bool printStateMachineInfo = false;
+            bool flowPageWritten = false;
             // Set when any page got its closing write. It separates status 0 (success) from status
             // 16 (nothing changed).
             bool parametersWritten = false;
             // Zero-based channel index, 0 to 3. It is written as the channel selector on each page
             // and picks which chNIsEncap flag applies.
-            byte forLoopIncrement = 0;
+            byte channel = 0;
 
             if (serialPort1.IsOpen)
             {
@@ -45,19 +45,19 @@ namespace GalreVan
                     // stays 0 and the writes go to channel 1.
                     if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh1")
                     {
-                        forLoopIncrement = 0;
+                        channel = 0;
                     }
                     else if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh2")
                     {
-                        forLoopIncrement = 1;
+                        channel = 1;
                     }
                     else if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh3")
                     {
-                        forLoopIncrement = 2;
+                        channel = 2;
                     }
                     else if (treeViewDevice.SelectedNode.Parent.Name == "treeNodeCh4")
                     {
-                        forLoopIncrement = 3;
+                        channel = 3;
                     }
 
                     // The selected tab decides whether the primary or the secondary flow page is
@@ -90,7 +90,7 @@ namespace GalreVan
                         // All flow writes below go to this page address. It stays in SoC_address
                         // until the closing write after both branches.
                         SoC_address = SoC_priVidFlowPage;
-                        tempByte[0] = forLoopIncrement;
+                        tempByte[0] = channel;
                         // Offset 1 takes the channel index before any field is written, so the
                         // field writes that follow land on this channel. This write happens before
                         // the checks below. A rejected input still leaves the page's channel
@@ -149,7 +149,7 @@ namespace GalreVan
                         {
                             databyte = System.Text.Encoding.ASCII.GetBytes(txtBoxPriVidFlowName.Text.PadRight(16, '\0'));
                             writeToPIC(MEM_SOC, SoC_address, 101, 16, databyte);
-                            printStateMachineInfo = true;
+                            flowPageWritten = true;
                         }
                         // Flow status is one byte at offset 44: 0x01 when checked, 0x00 when not.
                         if (checkBoxPriVidFlowStatusChanged)
@@ -159,7 +159,7 @@ namespace GalreVan
                             else
                                 tempByte[0] = 0x00;
                             writeToPIC(MEM_SOC, SoC_address, 44, 1, tempByte);
-                            printStateMachineInfo = true;
+                            flowPageWritten = true;
                         }
                         // GetAddressBytes returns the four IPv4 bytes in network order, matching
                         // the 4-byte write at offset 10. The destination address uses offset 14.
@@ -167,13 +167,13 @@ namespace GalreVan
                         {
                             databyte = System.Net.IPAddress.Parse(txtBoxPriVidSrcIP.Text).GetAddressBytes();
                             writeToPIC(MEM_SOC, SoC_address, 10, 4, databyte);
-                            printStateMachineInfo = true;
+                            flowPageWritten = true;
                         }
                         if (txtBoxPriVidDstIPChanged)
                         {
                             databyte = System.Net.IPAddress.Parse(txtBoxPriVidDstIP.Text).GetAddressBytes();
                             writeToPIC(MEM_SOC, SoC_address, 14, 4, databyte);
-                            printStateMachineInfo = true;
+                            flowPageWritten = true;
                         }
                         // BitConverter follows the host byte order, which is little-endian on
                         // Windows PCs. The reverse makes the port big-endian before the 2-byte
@@ -184,19 +184,19 @@ namespace GalreVan
                             databyte = BitConverter.GetBytes(Convert.ToUInt16(txtBoxPriVidSrcPort.Text));
                             Array.Reverse(databyte);
                             writeToPIC(MEM_SOC, SoC_address, 18, 2, databyte);
-                            printStateMachineInfo = true;
+                            flowPageWritten = true;
                         }
                         if (txtBoxPriVidDstPortChanged)
                         {
                             databyte = BitConverter.GetBytes(Convert.ToUInt16(txtBoxPriVidDstPort.Text));
                             Array.Reverse(databyte);
                             writeToPIC(MEM_SOC, SoC_address, 20, 2, databyte);
-                            printStateMachineInfo = true;
+                            flowPageWritten = true;
                         }
                         #endregion
                         // if encapsulated flow or else
-                        if ((forLoopIncrement == 0 && ch1IsEncap == false) || (forLoopIncrement == 1 && ch2IsEncap == false) ||
-                            (forLoopIncrement == 2 && ch3IsEncap == false) || (forLoopIncrement == 3 && ch4IsEncap == false))
+                        if ((channel == 0 && ch1IsEncap == false) || (channel == 1 && ch2IsEncap == false) ||
+                            (channel == 2 && ch3IsEncap == false) || (channel == 3 && ch4IsEncap == false))
                         {
                             // The format, filtering and colour fields below are written only when
                             // the selected channel's chNIsEncap flag is false. The name, status,
@@ -240,7 +240,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 61, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
 
@@ -299,7 +299,7 @@ namespace GalreVan
                                 // SelectedItem.ToString() is called on each.
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 32, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region Sampling Format + Scan Mode i.e. 422 YCbCr + Progressive... RGB + Interlaced
@@ -324,7 +324,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 31, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region Scanning Modes
@@ -339,7 +339,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 45, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region Bit Depth
@@ -356,7 +356,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 54, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region Colorimetry
@@ -373,7 +373,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 53, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region Dynamic Range
@@ -390,7 +390,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 52, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region ICtCp
@@ -404,7 +404,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 51, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region Composite Disposition
@@ -421,7 +421,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 119, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                         }
@@ -435,7 +435,7 @@ namespace GalreVan
                         // page. Only the page address, the controls and the error codes (9 to 15)
                         // differ.
                         SoC_address = SoC_secVidFlowPage;
-                        tempByte[0] = forLoopIncrement;
+                        tempByte[0] = channel;
                         // The channel selector is written before the checks, as on the primary
                         // page.
                         writeToPIC(MEM_SOC, SoC_address, 1, 1, tempByte);
@@ -484,7 +484,7 @@ namespace GalreVan
                         {
                             databyte = System.Text.Encoding.ASCII.GetBytes(txtBoxSecVidFlowName.Text.PadRight(16, '\0'));
                             writeToPIC(MEM_SOC, SoC_address, 101, 16, databyte);
-                            printStateMachineInfo = true;
+                            flowPageWritten = true;
                         }
                         if (checkBoxSecVidFlowStatusChanged)
                         {
@@ -493,19 +493,19 @@ namespace GalreVan
                             else
                                 tempByte[0] = 0x00;
                             writeToPIC(MEM_SOC, SoC_address, 44, 1, tempByte);
-                            printStateMachineInfo = true;
+                            flowPageWritten = true;
                         }
                         if (txtBoxSecVidSrcIPChanged)
                         {
                             databyte = System.Net.IPAddress.Parse(txtBoxSecVidSrcIP.Text).GetAddressBytes();
                             writeToPIC(MEM_SOC, SoC_address, 10, 4, databyte);
-                            printStateMachineInfo = true;
+                            flowPageWritten = true;
                         }
                         if (txtBoxSecVidDstIPChanged)
                         {
                             databyte = System.Net.IPAddress.Parse(txtBoxSecVidDstIP.Text).GetAddressBytes();
                             writeToPIC(MEM_SOC, SoC_address, 14, 4, databyte);
-                            printStateMachineInfo = true;
+                            flowPageWritten = true;
                         }
                         if (txtBoxSecVidSrcPortChanged)
                         {
@@ -513,19 +513,19 @@ namespace GalreVan
                             databyte = BitConverter.GetBytes(Convert.ToUInt16(txtBoxSecVidSrcPort.Text));
                             Array.Reverse(databyte);
                             writeToPIC(MEM_SOC, SoC_address, 18, 2, databyte);
-                            printStateMachineInfo = true;
+                            flowPageWritten = true;
                         }
                         if (txtBoxSecVidDstPortChanged)
                         {
                             databyte = BitConverter.GetBytes(Convert.ToUInt16(txtBoxSecVidDstPort.Text));
                             Array.Reverse(databyte);
                             writeToPIC(MEM_SOC, SoC_address, 20, 2, databyte);
-                            printStateMachineInfo = true;
+                            flowPageWritten = true;
                         }
                         #endregion
                         // if encapsulated flow or else
-                        if ((forLoopIncrement == 0 && ch1IsEncap == false) || (forLoopIncrement == 1 && ch2IsEncap == false) ||
-                            (forLoopIncrement == 2 && ch3IsEncap == false) || (forLoopIncrement == 3 && ch4IsEncap == false))
+                        if ((channel == 0 && ch1IsEncap == false) || (channel == 1 && ch2IsEncap == false) ||
+                            (channel == 2 && ch3IsEncap == false) || (channel == 3 && ch4IsEncap == false))
                         {
                             // Skipped for channels flagged as encapsulated, as on the primary
                             // page.
@@ -564,7 +564,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 61, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
 
@@ -619,7 +619,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 32, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region Sampling Format + Scan Mode i.e. 422 YCbCr + Progressive... RGB + Interlaced
@@ -642,7 +642,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 31, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region Scanning Modes
@@ -656,7 +656,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 45, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region Bit Depth
@@ -671,7 +671,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 54, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region Colorimetry
@@ -686,7 +686,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 53, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region Dynamic Range
@@ -701,7 +701,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 52, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region ICtCp
@@ -714,7 +714,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 51, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                             #region Composite Disposition
@@ -729,7 +729,7 @@ namespace GalreVan
 
                                 tempByte[0] = tempParam;
                                 writeToPIC(MEM_SOC, SoC_address, 119, 1, tempByte);
-                                printStateMachineInfo = true;
+                                flowPageWritten = true;
                             }
                             #endregion
                         }
@@ -737,7 +737,7 @@ namespace GalreVan
                     // Offset 0 gets 0x01 only after every changed field is sent, and only when at
                     // least one was sent. SoC_address still holds the primary or secondary page
                     // chosen above.
-                    if (printStateMachineInfo)
+                    if (flowPageWritten)
                     {
                         parametersWritten = true;
                         tempByte[0] = 0x01;
@@ -752,7 +752,7 @@ namespace GalreVan
                         // This page is written from whichever tab is active, and uses the same
                         // order: channel at offset 1, data, then 0x01 at offset 0.
                         SoC_address = Soc_SDIoutPage;
-                        tempByte[0] = forLoopIncrement;
+                        tempByte[0] = channel;
                         writeToPIC(MEM_SOC, SoC_address, 1, 1, tempByte);
                         tempByte = readFromPIC(MEM_SOC, SoC_address, 70, 2);
 
