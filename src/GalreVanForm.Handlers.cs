@@ -439,120 +439,120 @@ namespace GalreVan
         {
             checkBoxNMOSMDNSChanged = true;
         }
-        private void labelPriPTPdomain_TextChanged(object sender, EventArgs e)
+        private void txtBoxPriPTPdomain_TextChanged(object sender, EventArgs e)
         {
-            labelPriPTPdomainChanged = true;
+            txtBoxPriPTPdomainChanged = true;
             // Domain is shared by both PTP ports, so editing one mirrors the other. Setting the
             // other box's Text raises its handler, which writes the same text back, so both
             // changed flags end up set.
-            labelSecPTPdomain.Text = labelPriPTPdomain.Text;
+            txtBoxSecPTPdomain.Text = txtBoxPriPTPdomain.Text;
         }
-        private void labelPriPTPvlan_TextChanged(object sender, EventArgs e)
+        private void txtBoxPriPTPvlan_TextChanged(object sender, EventArgs e)
         {
-            labelPriPTPvlanChanged = true;
+            txtBoxPriPTPvlanChanged = true;
         }
-        private void labelPriPTPdscp_TextChanged(object sender, EventArgs e)
+        private void txtBoxPriPTPdscp_TextChanged(object sender, EventArgs e)
         {
-            labelPriPTPdscpChanged = true;
+            txtBoxPriPTPdscpChanged = true;
         }
-        private void labelSecPTPdomain_TextChanged(object sender, EventArgs e)
+        private void txtBoxSecPTPdomain_TextChanged(object sender, EventArgs e)
         {
-            labelSecPTPdomainChanged = true;
-            labelPriPTPdomain.Text = labelSecPTPdomain.Text;
+            txtBoxSecPTPdomainChanged = true;
+            txtBoxPriPTPdomain.Text = txtBoxSecPTPdomain.Text;
         }
-        private void labelSecPTPvlan_TextChanged(object sender, EventArgs e)
+        private void txtBoxSecPTPvlan_TextChanged(object sender, EventArgs e)
         {
-            labelSecPTPvlanChanged = true;
+            txtBoxSecPTPvlanChanged = true;
         }
-        private void labelSecPTPdscp_TextChanged(object sender, EventArgs e)
+        private void txtBoxSecPTPdscp_TextChanged(object sender, EventArgs e)
         {
-            labelSecPTPdscpChanged = true;
+            txtBoxSecPTPdscpChanged = true;
         }
-        private void cBoxPTP_Mode_SelectedIndexChanged(object sender, EventArgs e)
+        private void checkedListBoxPTP_Mode_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Get the index of the selected item
-            var selectedIndex = cBoxPTP_Mode.SelectedIndex;
-            var totalItems = cBoxPTP_Mode.Items.Count;
+            var selectedIndex = checkedListBoxPTP_Mode.SelectedIndex;
+            var totalItems = checkedListBoxPTP_Mode.Items.Count;
 
             // Clear the selection
-            cBoxPTP_Mode.ClearSelected();
+            checkedListBoxPTP_Mode.ClearSelected();
 
             // Uncheck all other items except the selected one
             for (int i = 0; i < totalItems; i++)
             {
                 if (selectedIndex != i)
                 {
-                    cBoxPTP_Mode.SetItemCheckState(i, CheckState.Unchecked);
+                    checkedListBoxPTP_Mode.SetItemCheckState(i, CheckState.Unchecked);
                 }
                 else
                 {
-                    cBoxPTP_Mode.SetItemCheckState(i, CheckState.Checked);
+                    checkedListBoxPTP_Mode.SetItemCheckState(i, CheckState.Checked);
                 }
             }
 
-            cBoxPTP_ModeChanged = true;
+            checkedListBoxPTP_ModeChanged = true;
         }
-        private void cBoxPTP_Master_SelectedIndexChanged(object sender, EventArgs e)
+        private void checkedListBoxPTP_Master_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Get the index of the selected item
-            var selectedIndex = cBoxPTP_Master.SelectedIndex;
-            var totalItems = cBoxPTP_Master.Items.Count;
+            var selectedIndex = checkedListBoxPTP_Master.SelectedIndex;
+            var totalItems = checkedListBoxPTP_Master.Items.Count;
 
             // Clear the selection
-            cBoxPTP_Master.ClearSelected();
+            checkedListBoxPTP_Master.ClearSelected();
 
             // Uncheck all other items except the selected one
             for (int i = 0; i < totalItems; i++)
             {
                 if (selectedIndex != i)
                 {
-                    cBoxPTP_Master.SetItemCheckState(i, CheckState.Unchecked);
+                    checkedListBoxPTP_Master.SetItemCheckState(i, CheckState.Unchecked);
                 }
                 else
                 {
-                    cBoxPTP_Master.SetItemCheckState(i, CheckState.Checked);
+                    checkedListBoxPTP_Master.SetItemCheckState(i, CheckState.Checked);
                 }
             }
 
             // Item 0 checked disables source selection.
-            if (cBoxPTP_Master.GetItemCheckState(0) == CheckState.Checked)
+            if (checkedListBoxPTP_Master.GetItemCheckState(0) == CheckState.Checked)
             {
-                cBoxPTP_SourceSelection.Enabled = false;
-                labelPriPTPGrandMasterID.ReadOnly = true;
-                labelSecPTPGrandMasterID.ReadOnly = true;
+                checkedListBoxPTP_SourceSelection.Enabled = false;
+                txtBoxPriPTPGrandMasterID.ReadOnly = true;
+                txtBoxSecPTPGrandMasterID.ReadOnly = true;
             }
             else
             {
-                cBoxPTP_SourceSelection.Enabled = true;
-                labelPriPTPGrandMasterID.ReadOnly = true;
-                labelSecPTPGrandMasterID.ReadOnly = true;
+                checkedListBoxPTP_SourceSelection.Enabled = true;
+                txtBoxPriPTPGrandMasterID.ReadOnly = true;
+                txtBoxSecPTPGrandMasterID.ReadOnly = true;
             }
 
-            cBoxPTP_MasterChanged = true;
+            checkedListBoxPTP_MasterChanged = true;
         }
-        private void cBoxPTP_SourceSelection_SelectedIndexChanged(object sender, EventArgs e)
+        private void checkedListBoxPTP_SourceSelection_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Get the index of the selected item
-            var selectedIndex = cBoxPTP_SourceSelection.SelectedIndex;
-            var totalItems = cBoxPTP_SourceSelection.Items.Count;
+            var selectedIndex = checkedListBoxPTP_SourceSelection.SelectedIndex;
+            var totalItems = checkedListBoxPTP_SourceSelection.Items.Count;
 
             // Clear the selection
-            cBoxPTP_SourceSelection.ClearSelected();
+            checkedListBoxPTP_SourceSelection.ClearSelected();
 
             // Uncheck all other items except the selected one
             for (int i = 0; i < totalItems; i++)
             {
                 if (selectedIndex != i)
                 {
-                    cBoxPTP_SourceSelection.SetItemCheckState(i, CheckState.Unchecked);
+                    checkedListBoxPTP_SourceSelection.SetItemCheckState(i, CheckState.Unchecked);
                 }
                 else
                 {
-                    cBoxPTP_SourceSelection.SetItemCheckState(i, CheckState.Checked);
+                    checkedListBoxPTP_SourceSelection.SetItemCheckState(i, CheckState.Checked);
                 }
             }
 
-            cBoxPTP_SourceSelectionChanged = true;
+            checkedListBoxPTP_SourceSelectionChanged = true;
         }
 
         private static bool AreInDifferentSubnets(string primaryIP, string primarySubnet, string secondaryIP, string secondarySubnet)
