@@ -314,11 +314,7 @@ namespace GalreVan
                         checkedListBoxSecAudPacketFiltering.SetItemCheckState(itemChecked, System.Windows.Forms.CheckState.Unchecked);
                     }
 
-                    // rd still holds the secondary page here, so this reads the same byte already
-                    // stored in secPktFilt.
-                    secPktFilt = rd[61];
-
-                    if ((rd[61] & 0x40) != 0)//VLAN Check
+                    if ((secPktFilt & 0x40) != 0)//VLAN Check
                         checkedListBoxSecAudPacketFiltering.SetItemChecked(5, true);
 
                     if ((secPktFilt & 0x20) != 0)//Destination MAC
