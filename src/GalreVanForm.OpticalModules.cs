@@ -18,7 +18,7 @@ namespace GalreVan
         {
             byte[] response;
             byte SFP_Chip = 0;
-            bool ptp, reception, transceiver;
+            bool transmission, reception, transceiver;
             double Opt_PwrdBm_Ch1 = -31, Opt_PwrdBm_Ch2 = -31;
 
             if (BC_CARD == true)
@@ -50,7 +50,7 @@ namespace GalreVan
             // Each fitted slot is polled for its first identity byte, which only colours that
             // slot's button. The type flags are set only from the selected chip, so at most one of
             // them ends up true.
-            ptp = reception = transceiver = false;
+            transmission = reception = transceiver = false;
             if (MEM_SFP1 != 0)
             {
                 response = readFromPIC(MEM_SFP1, 160, 0, 1);
@@ -58,7 +58,7 @@ namespace GalreVan
                 {
                     if (response[0] == 0x81 || response[0] == 0xB3)
                     {
-                        ptp = true;
+                        transmission = true;
                     }
                     else if (response[0] == 0x82 || response[0] == 0xB2)
                     {
@@ -86,7 +86,7 @@ namespace GalreVan
                 {
                     if (response[0] == 0x81 || response[0] == 0xB3)
                     {
-                        ptp = true;
+                        transmission = true;
                     }
                     else if (response[0] == 0x82 || response[0] == 0xB2)
                     {
@@ -114,7 +114,7 @@ namespace GalreVan
                 {
                     if (response[0] == 0x81 || response[0] == 0xB3)
                     {
-                        ptp = true;
+                        transmission = true;
                     }
                     else if (response[0] == 0x82 || response[0] == 0xB2)
                     {
@@ -142,7 +142,7 @@ namespace GalreVan
                 {
                     if (response[0] == 0x81 || response[0] == 0xB3)
                     {
-                        ptp = true;
+                        transmission = true;
                     }
                     else if (response[0] == 0x82 || response[0] == 0xB2)
                     {
@@ -165,7 +165,7 @@ namespace GalreVan
 
             // When the selected slot reports 0 in its first byte, every field is reset. Both bars
             // then fall to the -31 dBm floor with red "Too low" status.
-            if (!ptp && !reception && !transceiver)
+            if (!transmission && !reception && !transceiver)
             {
                 labelSfpTemp.Text = "-";
                 labelSfpTempStatus.Text = "-";
@@ -202,7 +202,7 @@ namespace GalreVan
             // channels and receive-only shows Receive on both. The transceiver shows Transmit on
             // channel 1 and Receive on channel 2. Fields a type cannot have are blanked here,
             // before the register reads.
-            if (ptp)
+            if (transmission)
             {
                 labelSfpSigDirCh1.Text = "Transmit";
                 labelSfpSigDirCh2.Text = "Transmit";
@@ -452,7 +452,7 @@ namespace GalreVan
             // bias current at 100/101 is included. Other types read only the 2 wavelength bytes.
             MemOffset = 60;
             byte AddrLen = 2;
-            if (ptp)
+            if (transmission)
             {
                 AddrLen = 45;
             }
@@ -461,7 +461,7 @@ namespace GalreVan
             data = (UInt16)((response[60 - MemOffset] << 8) | response[61 - MemOffset]);
             labelSfpWavelengthCh2.Text = data + " nm";
 
-            if (ptp)
+            if (transmission)
             {
                 data = (UInt16)((response[100 - MemOffset] << 8) | response[101 - MemOffset]);
                 data /= 100;
@@ -474,11 +474,11 @@ namespace GalreVan
 
             // Second-channel diagnostics come from address 178 with the same layout as 162. The
             // read starts at 102, so 15 bytes reach the warning byte at 116.
-            if (ptp || reception)
+            if (transmission || reception)
             {
                 MemOffset = 102;
                 response = readFromPIC(SFP_Chip, 178, MemOffset, 15);
-                if (ptp) //Tx Power
+                if (transmission) //Tx Power
                 {
                     data = (UInt16)((response[102 - MemOffset] << 8) | response[103 - MemOffset]);
                 }
